@@ -639,5 +639,137 @@ namespace LanmeVia
         [DispId(131)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool AudioVAD([In()] int LineNo, [In()] bool Enable);
+
+        public virtual extern event _IVelveRoSIPEvents_OnInitializedEventHandler OnInitialized;
+
+        public virtual extern event _IVelveRoSIPEvents_OnUnInitializedEventHandler OnUnInitialized;
+
+        public virtual extern event _IVelveRoSIPEvents_OnConnectingToRegisterEventHandler OnConnectingToRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnTryingToRegisterEventHandler OnTryingToRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnFailToRegisterEventHandler OnFailToRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnSuccessToRegisterEventHandler OnSuccessToRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnConnectingToReRegisterEventHandler OnConnectingToReRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnTryingToReRegisterEventHandler OnTryingToReRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnFailToReRegisterEventHandler OnFailToReRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnSuccessToReRegisterEventHandler OnSuccessToReRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnTryingToUnRegisterEventHandler OnTryingToUnRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnFailToUnRegisterEventHandler OnFailToUnRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnSuccessToUnRegisterEventHandler OnSuccessToUnRegister;
+
+        public virtual extern event _IVelveRoSIPEvents_OnDialCallStartedEventHandler OnDialCallStarted;
+
+        public virtual extern event _IVelveRoSIPEvents_OnDialingCallEventHandler OnDialingCall;
+
+        public virtual extern event _IVelveRoSIPEvents_OnDialCallFailedEventHandler OnDialCallFailed;
+
+        public virtual extern event _IVelveRoSIPEvents_OnConnectedCallEventHandler OnConnectedCall;
+
+        public virtual extern event _IVelveRoSIPEvents_OnHungupCallEventHandler OnHungupCall;
+
+        public virtual extern event _IVelveRoSIPEvents_OnIncomingCallStartedEventHandler OnIncomingCallStarted;
+
+        public virtual extern event _IVelveRoSIPEvents_OnIncomingCallEndedEventHandler OnIncomingCallEnded;
+
+        public virtual extern event _IVelveRoSIPEvents_OnRingToneStartedEventHandler OnRingToneStarted;
+
+        public virtual extern event _IVelveRoSIPEvents_OnRingToneEndedEventHandler OnRingToneEnded;
+
+        public virtual extern event _IVelveRoSIPEvents_OnTransferCallAcceptedEventHandler OnTransferCallAccepted;
+
+        public virtual extern event _IVelveRoSIPEvents_OnTransferCallFailedEventHandler OnTransferCallFailed;
+
+        public virtual extern event _IVelveRoSIPEvents_OnPlayWaveDoneEventHandler OnPlayWaveDone;
+
+        public virtual extern event _IVelveRoSIPEvents_OnDigitDTMFEventHandler OnDigitDTMF;
+
+        public virtual extern event _IVelveRoSIPEvents_OnMsgNOTIFYEventHandler OnMsgNOTIFY;
+
+        public virtual extern event _IVelveRoSIPEvents_OnVoiceMailMsgEventHandler OnVoiceMailMsg;
+
+        public virtual extern event _IVelveRoSIPEvents_OnIncomingDiagnosticEventHandler OnIncomingDiagnostic;
+
+        public virtual extern event _IVelveRoSIPEvents_OnOutgoingDiagnosticEventHandler OnOutgoingDiagnostic;
+
+        public virtual extern event _IVelveRoSIPEvents_OnAudioSessionLostEventHandler OnAudioSessionLost;
+
+        public virtual extern event _IVelveRoSIPEvents_OnSuccessToHoldEventHandler OnSuccessToHold;
+
+        public virtual extern event _IVelveRoSIPEvents_OnTryingToHoldEventHandler OnTryingToHold;
+
+        public virtual extern event _IVelveRoSIPEvents_OnFailToHoldEventHandler OnFailToHold;
+
+        public virtual extern event _IVelveRoSIPEvents_OnSuccessToUnHoldEventHandler OnSuccessToUnHold;
+
+        public virtual extern event _IVelveRoSIPEvents_OnTryingToUnHoldEventHandler OnTryingToUnHold;
+
+        public virtual extern event _IVelveRoSIPEvents_OnFailToUnHoldEventHandler OnFailToUnHold;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatContactStatusEventHandler OnChatContactStatus;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatSendMsgTextSuccessEventHandler OnChatSendMsgTextSuccess;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatSendMsgTextFailedEventHandler OnChatSendMsgTextFailed;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatSendMsgTypingSuccessEventHandler OnChatSendMsgTypingSuccess;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatSendMsgTypingFailedEventHandler OnChatSendMsgTypingFailed;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatRecvMsgTextEventHandler OnChatRecvMsgText;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatRecvMsgTypingStartEventHandler OnChatRecvMsgTypingStart;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatRecvMsgTypingStopEventHandler OnChatRecvMsgTypingStop;
+
+        public virtual extern event _IVelveRoSIPEvents_OnDetectedAMDEventHandler OnDetectedAMD;
+
+        public virtual extern event _IVelveRoSIPEvents_OnHoldCallEventHandler OnHoldCall;
+
+        public virtual extern event _IVelveRoSIPEvents_OnUnHoldCallEventHandler OnUnHoldCall;
+
+        public virtual extern event _IVelveRoSIPEvents_OnVideoDeviceFrameRGBEventHandler OnVideoDeviceFrameRGB;
+
+        public virtual extern event _IVelveRoSIPEvents_OnVideoRemoteFrameRGBEventHandler OnVideoRemoteFrameRGB;
+
+        public virtual extern event _IVelveRoSIPEvents_OnVideoRemoteStartedEventHandler OnVideoRemoteStarted;
+
+        public virtual extern event _IVelveRoSIPEvents_OnVideoRemoteEndedEventHandler OnVideoRemoteEnded;
+
+        public virtual extern event _IVelveRoSIPEvents_OnAddCallHistoryEventHandler OnAddCallHistory;
+
+        public virtual extern event _IVelveRoSIPEvents_OnNetworkReachabilityEventHandler OnNetworkReachability;
+
+        public virtual extern event _IVelveRoSIPEvents_OnAudioDeviceMicVUEventHandler OnAudioDeviceMicVU;
+
+        public virtual extern event _IVelveRoSIPEvents_OnAudioDeviceSpkVUEventHandler OnAudioDeviceSpkVU;
+
+        public virtual extern event _IVelveRoSIPEvents_OnZalvinorErrorMsgEventHandler OnZalvinorErrorMsg;
+
+        public virtual extern event _IVelveRoSIPEvents_OnBusyLampSubscribeSuccessEventHandler OnBusyLampSubscribeSuccess;
+
+        public virtual extern event _IVelveRoSIPEvents_OnBusyLampSubscribeFailedEventHandler OnBusyLampSubscribeFailed;
+
+        public virtual extern event _IVelveRoSIPEvents_OnBusyLampContactStatusEventHandler OnBusyLampContactStatus;
+
+        public virtual extern event _IVelveRoSIPEvents_OnAudioRecordedPCMEventHandler OnAudioRecordedPCM;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatSubscribeSuccessEventHandler OnChatSubscribeSuccess;
+
+        public virtual extern event _IVelveRoSIPEvents_OnChatSubscribeFailedEventHandler OnChatSubscribeFailed;
+
+        public virtual extern event _IVelveRoSIPEvents_OnSuccessToRefreshEventHandler OnSuccessToRefresh;
+
+        public virtual extern event _IVelveRoSIPEvents_OnTryingToRefreshEventHandler OnTryingToRefresh;
+
+        public virtual extern event _IVelveRoSIPEvents_OnFailToRefreshEventHandler OnFailToRefresh;
     }
 }

@@ -560,4 +560,366 @@ namespace LanmeVia
         [global::System.Runtime.InteropServices.DispIdAttribute(131)]
         bool AudioVAD([global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] bool Enable);
     }
+
+    /// <summary>
+    /// Definition of interface _IVelveRoSIPEvents, the engine's event source. The engine calls
+    /// these members through IDispatch, so each DispId must match its dispatch id.
+    /// </summary>
+    [global::System.Runtime.InteropServices.GuidAttribute("67706B59-F6F9-4E9E-934F-63041AB3FD2B")]
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    public interface _IVelveRoSIPEvents
+    {
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        void OnInitialized();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        void OnUnInitialized();
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        void OnConnectingToRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        void OnTryingToRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        void OnFailToRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int ErrorCode, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrorMsg);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        void OnSuccessToRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        void OnConnectingToReRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        void OnTryingToReRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(9)]
+        void OnFailToReRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int ErrorCode, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrorMsg);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+        void OnSuccessToReRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(11)]
+        void OnTryingToUnRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(12)]
+        void OnFailToUnRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+        void OnSuccessToUnRegister([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+        void OnDialCallStarted([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string CallId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DisplayName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        void OnDialingCall([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] int StatusCode, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string StatusMsg);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        void OnDialCallFailed([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] int ErrorCode, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrorMsg, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string CallId);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        void OnConnectedCall([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string CallId, [global::System.Runtime.InteropServices.InAttribute()] int CodecNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        void OnHungupCall([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        void OnIncomingCallStarted([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string CallId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DisplayName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DomainRealm, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ToUserName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserAgentName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+        void OnIncomingCallEnded([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string CallId, [global::System.Runtime.InteropServices.InAttribute()] int Reason);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+        void OnRingToneStarted([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string CallId);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+        void OnRingToneEnded([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string CallId);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(23)]
+        void OnTransferCallAccepted([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(24)]
+        void OnTransferCallFailed([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] int ErrorCode, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrorMsg);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(25)]
+        void OnPlayWaveDone([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(26)]
+        void OnDigitDTMF([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Digit);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(27)]
+        void OnMsgNOTIFY([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string MsgNOTIFY);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(28)]
+        void OnVoiceMailMsg([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] bool MsgWaiting, [global::System.Runtime.InteropServices.InAttribute()] int NewMsgCount, [global::System.Runtime.InteropServices.InAttribute()] int OldMsgCount, [global::System.Runtime.InteropServices.InAttribute()] int NewUrgentMsgCount, [global::System.Runtime.InteropServices.InAttribute()] int OldUrgentMsgCount, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string MsgAccount);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(29)]
+        void OnIncomingDiagnostic([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string MsgSIP, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FromIP, [global::System.Runtime.InteropServices.InAttribute()] int FromPort);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(30)]
+        void OnOutgoingDiagnostic([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string MsgSIP, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ToIP, [global::System.Runtime.InteropServices.InAttribute()] int ToPort);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(31)]
+        void OnAudioSessionLost([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(32)]
+        void OnSuccessToHold([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(33)]
+        void OnTryingToHold([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(34)]
+        void OnFailToHold([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(35)]
+        void OnSuccessToUnHold([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(36)]
+        void OnTryingToUnHold([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(37)]
+        void OnFailToUnHold([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(38)]
+        void OnChatContactStatus([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] int StatusId);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(39)]
+        void OnChatSendMsgTextSuccess([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string MsgText, [global::System.Runtime.InteropServices.InAttribute()] long UserValue);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(40)]
+        void OnChatSendMsgTextFailed([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] int ErrorCode, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrorMsg, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string MsgText, [global::System.Runtime.InteropServices.InAttribute()] long UserValue);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(41)]
+        void OnChatSendMsgTypingSuccess([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] long UserValue);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(42)]
+        void OnChatSendMsgTypingFailed([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] int ErrorCode, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrorMsg, [global::System.Runtime.InteropServices.InAttribute()] long UserValue);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(43)]
+        void OnChatRecvMsgText([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string MsgText, [global::System.Runtime.InteropServices.InAttribute()] bool MsgTypeHtml);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(44)]
+        void OnChatRecvMsgTypingStart([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(45)]
+        void OnChatRecvMsgTypingStop([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(46)]
+        void OnDetectedAMD([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] bool Human);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(47)]
+        void OnHoldCall([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(48)]
+        void OnUnHoldCall([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(49)]
+        void OnVideoDeviceFrameRGB([global::System.Runtime.InteropServices.InAttribute()] int DeviceId, [global::System.Runtime.InteropServices.InAttribute()] long FrameRGB, [global::System.Runtime.InteropServices.InAttribute()] int FrameSize, [global::System.Runtime.InteropServices.InAttribute()] int FrameWidth, [global::System.Runtime.InteropServices.InAttribute()] int FrameHeight);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(50)]
+        void OnVideoRemoteFrameRGB([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] long FrameRGB, [global::System.Runtime.InteropServices.InAttribute()] int FrameSize, [global::System.Runtime.InteropServices.InAttribute()] int FrameWidth, [global::System.Runtime.InteropServices.InAttribute()] int FrameHeight);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(51)]
+        void OnVideoRemoteStarted([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(52)]
+        void OnVideoRemoteEnded([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(53)]
+        void OnAddCallHistory([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] bool Outbound, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string CallId, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string DisplayName, [global::System.Runtime.InteropServices.InAttribute()] ulong TimeStart, [global::System.Runtime.InteropServices.InAttribute()] ulong TimeConnect, [global::System.Runtime.InteropServices.InAttribute()] ulong TimeEnd, [global::System.Runtime.InteropServices.InAttribute()] ulong Duration, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(54)]
+        void OnNetworkReachability([global::System.Runtime.InteropServices.InAttribute()] bool Available);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(55)]
+        void OnAudioDeviceMicVU([global::System.Runtime.InteropServices.InAttribute()] int LevelVU);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(56)]
+        void OnAudioDeviceSpkVU([global::System.Runtime.InteropServices.InAttribute()] int LevelVU);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(57)]
+        void OnZalvinorErrorMsg([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrorMsg, [global::System.Runtime.InteropServices.InAttribute()] int ErrorCode);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(58)]
+        void OnBusyLampSubscribeSuccess([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(59)]
+        void OnBusyLampSubscribeFailed([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] int ErrorCode, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrorMsg);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(60)]
+        void OnBusyLampContactStatus([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] int StatusId);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(61)]
+        void OnAudioRecordedPCM([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo, [global::System.Runtime.InteropServices.InAttribute()] long DataPCM, [global::System.Runtime.InteropServices.InAttribute()] int SizePCM, [global::System.Runtime.InteropServices.InAttribute()] int TypePCM);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(62)]
+        void OnChatSubscribeSuccess([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(63)]
+        void OnChatSubscribeFailed([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string UserName, [global::System.Runtime.InteropServices.InAttribute()] int ErrorCode, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string ErrorMsg);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(64)]
+        void OnSuccessToRefresh([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(65)]
+        void OnTryingToRefresh([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(66)]
+        void OnFailToRefresh([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AccountName, [global::System.Runtime.InteropServices.InAttribute()] int LineNo);
+    }
+    
+    /// <summary>
+    /// Managed events of _IVelveRoSIPEvents. The runtime routes add and remove on a
+    /// VelveRoSIPClass to the event provider named here.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IVelveRoSIPEvents), typeof(_IVelveRoSIPEvents_EventProvider))]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IVelveRoSIPEvents_Event
+    {
+        
+        event _IVelveRoSIPEvents_OnInitializedEventHandler OnInitialized;
+        
+        event _IVelveRoSIPEvents_OnUnInitializedEventHandler OnUnInitialized;
+        
+        event _IVelveRoSIPEvents_OnConnectingToRegisterEventHandler OnConnectingToRegister;
+        
+        event _IVelveRoSIPEvents_OnTryingToRegisterEventHandler OnTryingToRegister;
+        
+        event _IVelveRoSIPEvents_OnFailToRegisterEventHandler OnFailToRegister;
+        
+        event _IVelveRoSIPEvents_OnSuccessToRegisterEventHandler OnSuccessToRegister;
+        
+        event _IVelveRoSIPEvents_OnConnectingToReRegisterEventHandler OnConnectingToReRegister;
+        
+        event _IVelveRoSIPEvents_OnTryingToReRegisterEventHandler OnTryingToReRegister;
+        
+        event _IVelveRoSIPEvents_OnFailToReRegisterEventHandler OnFailToReRegister;
+        
+        event _IVelveRoSIPEvents_OnSuccessToReRegisterEventHandler OnSuccessToReRegister;
+        
+        event _IVelveRoSIPEvents_OnTryingToUnRegisterEventHandler OnTryingToUnRegister;
+        
+        event _IVelveRoSIPEvents_OnFailToUnRegisterEventHandler OnFailToUnRegister;
+        
+        event _IVelveRoSIPEvents_OnSuccessToUnRegisterEventHandler OnSuccessToUnRegister;
+        
+        event _IVelveRoSIPEvents_OnDialCallStartedEventHandler OnDialCallStarted;
+        
+        event _IVelveRoSIPEvents_OnDialingCallEventHandler OnDialingCall;
+        
+        event _IVelveRoSIPEvents_OnDialCallFailedEventHandler OnDialCallFailed;
+        
+        event _IVelveRoSIPEvents_OnConnectedCallEventHandler OnConnectedCall;
+        
+        event _IVelveRoSIPEvents_OnHungupCallEventHandler OnHungupCall;
+        
+        event _IVelveRoSIPEvents_OnIncomingCallStartedEventHandler OnIncomingCallStarted;
+        
+        event _IVelveRoSIPEvents_OnIncomingCallEndedEventHandler OnIncomingCallEnded;
+        
+        event _IVelveRoSIPEvents_OnRingToneStartedEventHandler OnRingToneStarted;
+        
+        event _IVelveRoSIPEvents_OnRingToneEndedEventHandler OnRingToneEnded;
+        
+        event _IVelveRoSIPEvents_OnTransferCallAcceptedEventHandler OnTransferCallAccepted;
+        
+        event _IVelveRoSIPEvents_OnTransferCallFailedEventHandler OnTransferCallFailed;
+        
+        event _IVelveRoSIPEvents_OnPlayWaveDoneEventHandler OnPlayWaveDone;
+        
+        event _IVelveRoSIPEvents_OnDigitDTMFEventHandler OnDigitDTMF;
+        
+        event _IVelveRoSIPEvents_OnMsgNOTIFYEventHandler OnMsgNOTIFY;
+        
+        event _IVelveRoSIPEvents_OnVoiceMailMsgEventHandler OnVoiceMailMsg;
+        
+        event _IVelveRoSIPEvents_OnIncomingDiagnosticEventHandler OnIncomingDiagnostic;
+        
+        event _IVelveRoSIPEvents_OnOutgoingDiagnosticEventHandler OnOutgoingDiagnostic;
+        
+        event _IVelveRoSIPEvents_OnAudioSessionLostEventHandler OnAudioSessionLost;
+        
+        event _IVelveRoSIPEvents_OnSuccessToHoldEventHandler OnSuccessToHold;
+        
+        event _IVelveRoSIPEvents_OnTryingToHoldEventHandler OnTryingToHold;
+        
+        event _IVelveRoSIPEvents_OnFailToHoldEventHandler OnFailToHold;
+        
+        event _IVelveRoSIPEvents_OnSuccessToUnHoldEventHandler OnSuccessToUnHold;
+        
+        event _IVelveRoSIPEvents_OnTryingToUnHoldEventHandler OnTryingToUnHold;
+        
+        event _IVelveRoSIPEvents_OnFailToUnHoldEventHandler OnFailToUnHold;
+        
+        event _IVelveRoSIPEvents_OnChatContactStatusEventHandler OnChatContactStatus;
+        
+        event _IVelveRoSIPEvents_OnChatSendMsgTextSuccessEventHandler OnChatSendMsgTextSuccess;
+        
+        event _IVelveRoSIPEvents_OnChatSendMsgTextFailedEventHandler OnChatSendMsgTextFailed;
+        
+        event _IVelveRoSIPEvents_OnChatSendMsgTypingSuccessEventHandler OnChatSendMsgTypingSuccess;
+        
+        event _IVelveRoSIPEvents_OnChatSendMsgTypingFailedEventHandler OnChatSendMsgTypingFailed;
+        
+        event _IVelveRoSIPEvents_OnChatRecvMsgTextEventHandler OnChatRecvMsgText;
+        
+        event _IVelveRoSIPEvents_OnChatRecvMsgTypingStartEventHandler OnChatRecvMsgTypingStart;
+        
+        event _IVelveRoSIPEvents_OnChatRecvMsgTypingStopEventHandler OnChatRecvMsgTypingStop;
+        
+        event _IVelveRoSIPEvents_OnDetectedAMDEventHandler OnDetectedAMD;
+        
+        event _IVelveRoSIPEvents_OnHoldCallEventHandler OnHoldCall;
+        
+        event _IVelveRoSIPEvents_OnUnHoldCallEventHandler OnUnHoldCall;
+        
+        event _IVelveRoSIPEvents_OnVideoDeviceFrameRGBEventHandler OnVideoDeviceFrameRGB;
+        
+        event _IVelveRoSIPEvents_OnVideoRemoteFrameRGBEventHandler OnVideoRemoteFrameRGB;
+        
+        event _IVelveRoSIPEvents_OnVideoRemoteStartedEventHandler OnVideoRemoteStarted;
+        
+        event _IVelveRoSIPEvents_OnVideoRemoteEndedEventHandler OnVideoRemoteEnded;
+        
+        event _IVelveRoSIPEvents_OnAddCallHistoryEventHandler OnAddCallHistory;
+        
+        event _IVelveRoSIPEvents_OnNetworkReachabilityEventHandler OnNetworkReachability;
+        
+        event _IVelveRoSIPEvents_OnAudioDeviceMicVUEventHandler OnAudioDeviceMicVU;
+        
+        event _IVelveRoSIPEvents_OnAudioDeviceSpkVUEventHandler OnAudioDeviceSpkVU;
+        
+        event _IVelveRoSIPEvents_OnZalvinorErrorMsgEventHandler OnZalvinorErrorMsg;
+        
+        event _IVelveRoSIPEvents_OnBusyLampSubscribeSuccessEventHandler OnBusyLampSubscribeSuccess;
+        
+        event _IVelveRoSIPEvents_OnBusyLampSubscribeFailedEventHandler OnBusyLampSubscribeFailed;
+        
+        event _IVelveRoSIPEvents_OnBusyLampContactStatusEventHandler OnBusyLampContactStatus;
+        
+        event _IVelveRoSIPEvents_OnAudioRecordedPCMEventHandler OnAudioRecordedPCM;
+        
+        event _IVelveRoSIPEvents_OnChatSubscribeSuccessEventHandler OnChatSubscribeSuccess;
+        
+        event _IVelveRoSIPEvents_OnChatSubscribeFailedEventHandler OnChatSubscribeFailed;
+        
+        event _IVelveRoSIPEvents_OnSuccessToRefreshEventHandler OnSuccessToRefresh;
+        
+        event _IVelveRoSIPEvents_OnTryingToRefreshEventHandler OnTryingToRefresh;
+        
+        event _IVelveRoSIPEvents_OnFailToRefreshEventHandler OnFailToRefresh;
+    }
+    
+    /// <summary>
+    /// Coclass interface of VelveRoSIPClass: new VelveRoSIP() activates the engine's class.
+    /// </summary>
+    [global::System.Runtime.InteropServices.GuidAttribute("03789BB9-2B04-4DF8-ACFA-B7C927390F17")]
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(VelveRoSIPClass))]
+    public interface VelveRoSIP : IVelveRoSIP, _IVelveRoSIPEvents_Event
+    {
+    }
 }

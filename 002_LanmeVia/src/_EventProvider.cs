@@ -3525,6 +3525,32 @@ namespace LanmeVia {
         }
         
         /// <summary>
+        /// Unadvises every sink still in the list and releases the connection point. Dispose calls
+        /// it, so any exception is swallowed.
+        /// </summary>
+        public void Finalize() {
+            lock(this) {
+                try {
+                    if ((m_ConnectionPoint != null)) {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if ((0 < count)) {
+                            do  {
+                                _IVelveRoSIPEvents_SinkHelper sinkHelper = ((_IVelveRoSIPEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                index = (index + 1);
+                            }
+                            while ((index < count));
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception ) {
+                }
+            }
+        }
+        
+        /// <summary>
         /// Dispose runs Finalize directly and then calls GC.SuppressFinalize, so the finalizer does
         /// not run the same cleanup a second time. Call it at most once.
         /// </summary>
