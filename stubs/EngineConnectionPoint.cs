@@ -30,7 +30,7 @@ namespace Stubs
         private readonly IConnectionPointContainer container;
         private readonly Delegate[] functions;
         private readonly IntPtr pointer;
-        private readonly Dictionary<int, _IVelveRoSIPEvents> sinks = new Dictionary<int, _IVelveRoSIPEvents>();
+        private readonly SortedDictionary<int, _IVelveRoSIPEvents> sinks = new SortedDictionary<int, _IVelveRoSIPEvents>();
         private int lastCookie;
         private int references;
 
@@ -67,11 +67,7 @@ namespace Stubs
         public List<_IVelveRoSIPEvents> Sinks()
         {
             lock (sinks)
-            {
-                var advised = new List<int>(sinks.Keys);
-                advised.Sort();
-                return advised.ConvertAll(cookie => sinks[cookie]);
-            }
+                return new List<_IVelveRoSIPEvents>(sinks.Values);
         }
 
         private int QueryInterface(IntPtr self, ref Guid iid, out IntPtr ppv)

@@ -178,22 +178,32 @@ namespace Stubs
             return Ready() && settings.TryGetValue(name, out value) ? (T)value : default(T);
         }
 
-        private bool SetOnLine(int LineNo, string name, object value)
+        private bool ChangeLine(int LineNo, Action<Line> change)
         {
             Line line = FindLine(LineNo);
             if (line == null)
                 return false;
-            line.Settings[name] = value;
+            change(line);
             return true;
         }
 
-        private bool SetOnAccount(string AccountName, string name, object value)
+        private bool ChangeAccount(string AccountName, Action<Account> change)
         {
             Account account = FindAccount(AccountName);
             if (account == null)
                 return false;
-            account.Settings[name] = value;
+            change(account);
             return true;
+        }
+
+        private bool SetOnLine(int LineNo, string name, object value)
+        {
+            return ChangeLine(LineNo, line => line.Settings[name] = value);
+        }
+
+        private bool SetOnAccount(string AccountName, string name, object value)
+        {
+            return ChangeAccount(AccountName, account => account.Settings[name] = value);
         }
 
         private string Device(string[] devices, int DeviceId)
@@ -208,12 +218,15 @@ namespace Stubs
             return devices[DeviceId];
         }
 
+        private bool KnownCodec(int count, int CodecNo)
+        {
+            return Ready() && (CodecNo >= 0 && CodecNo < count || Fail(ErrorUnknownCodec, "Unknown codec " + CodecNo));
+        }
+
         private bool Codec(SortedSet<int> codecs, int count, int CodecNo, bool select)
         {
-            if (!Ready())
+            if (!KnownCodec(count, CodecNo))
                 return false;
-            if (CodecNo < 0 || CodecNo >= count)
-                return Fail(ErrorUnknownCodec, "Unknown codec " + CodecNo);
             if (select)
                 codecs.Add(CodecNo);
             else
@@ -566,12 +579,11 @@ namespace Stubs
 
         public bool RemoveCustomHeaderAll(int LineNo, int ReqId)
         {
-            Line line = FindLine(LineNo);
-            if (line == null)
-                return false;
-            foreach (string key in line.Settings.Keys.Where(key => key.StartsWith("Header " + ReqId + " ")).ToList())
-                line.Settings.Remove(key);
-            return true;
+            return ChangeLine(LineNo, line =>
+            {
+                foreach (string key in line.Settings.Keys.Where(key => key.StartsWith("Header " + ReqId + " ")).ToList())
+                    line.Settings.Remove(key);
+            });
         }
 
         // Nothing is lost or delayed on the way to a far end that is the stand-in itself.
@@ -619,14 +631,7 @@ namespace Stubs
         public bool EchoCancellation(bool Enable) { return Set("EchoCancellation", Enable); }
         public bool VoiceChanger(int Pitch) { return Set("VoiceChanger", Pitch); }
 
-        public bool SetLineVolumeSpk(int LineNo, int Volume)
-        {
-            Line line = FindLine(LineNo);
-            if (line == null)
-                return false;
-            line.VolumeSpk = Volume;
-            return true;
-        }
+        public bool SetLineVolumeSpk(int LineNo, int Volume) { return ChangeLine(LineNo, line => line.VolumeSpk = Volume); }
 
         public int GetLineVolumeSpk(int LineNo)
         {
@@ -642,18 +647,9 @@ namespace Stubs
             return line != null && line.Recording;
         }
 
-        public bool StartRecording(int LineNo, string FileName, int TypeRecord, int TypePCM) { return Recording(LineNo, true); }
-        public bool StopRecording(int LineNo) { return Recording(LineNo, false); }
+        public bool StartRecording(int LineNo, string FileName, int TypeRecord, int TypePCM) { return ChangeLine(LineNo, line => line.Recording = true); }
+        public bool StopRecording(int LineNo) { return ChangeLine(LineNo, line => line.Recording = false); }
         public bool ResetRecording(int LineNo) { return FindLine(LineNo) != null; }
-
-        private bool Recording(int LineNo, bool recording)
-        {
-            Line line = FindLine(LineNo);
-            if (line == null)
-                return false;
-            line.Recording = recording;
-            return true;
-        }
 
         public bool IsLinePlaying(int LineNo)
         {
@@ -674,22 +670,22 @@ namespace Stubs
             return true;
         }
 
-        public bool PlayWaveClose(int LineNo) { return Playing(LineNo, false, 0, true); }
-        public bool PlayWaveSkipTo(int LineNo, int MilliSeconds) { return Playing(LineNo, null, MilliSeconds, false); }
-        public bool PlayWavePause(int LineNo) { return Playing(LineNo, false, null, false); }
-        public bool PlayWaveStart(int LineNo, bool Listen) { return Playing(LineNo, true, null, false); }
-        public bool PlayWaveStop(int LineNo) { return Playing(LineNo, false, 0, false); }
+        public bool PlayWaveSkipTo(int LineNo, int MilliSeconds) { return ChangeLine(LineNo, line => line.WavePosition = MilliSeconds); }
+        public bool PlayWavePause(int LineNo) { return ChangeLine(LineNo, line => line.Playing = false); }
+        public bool PlayWaveStart(int LineNo, bool Listen) { return ChangeLine(LineNo, line => line.Playing = true); }
 
-        private bool Playing(int LineNo, bool? playing, int? position, bool close)
+        public bool PlayWaveStop(int LineNo)
         {
-            Line line = FindLine(LineNo);
-            if (line == null)
-                return false;
-            line.Playing = playing ?? line.Playing;
-            line.WavePosition = position ?? line.WavePosition;
-            if (close)
-                line.WaveTotalTime = 0;
-            return true;
+            return ChangeLine(LineNo, line =>
+            {
+                line.Playing = false;
+                line.WavePosition = 0;
+            });
+        }
+
+        public bool PlayWaveClose(int LineNo)
+        {
+            return PlayWaveStop(LineNo) && ChangeLine(LineNo, line => line.WaveTotalTime = 0);
         }
 
         public int PlayWaveTotalTime(int LineNo)
@@ -706,23 +702,15 @@ namespace Stubs
 
         public bool PlayAddPCM(int LineNo, long DataPCM, int SizePCM)
         {
-            Line line = FindLine(LineNo);
-            if (line == null)
-                return false;
-            var data = new byte[SizePCM];
-            Marshal.Copy(new IntPtr(DataPCM), data, 0, SizePCM);
-            line.Pcm.AddRange(data);
-            return true;
+            return ChangeLine(LineNo, line =>
+            {
+                var data = new byte[SizePCM];
+                Marshal.Copy(new IntPtr(DataPCM), data, 0, SizePCM);
+                line.Pcm.AddRange(data);
+            });
         }
 
-        public bool PlayResetPCM(int LineNo)
-        {
-            Line line = FindLine(LineNo);
-            if (line == null)
-                return false;
-            line.Pcm.Clear();
-            return true;
-        }
+        public bool PlayResetPCM(int LineNo) { return ChangeLine(LineNo, line => line.Pcm.Clear()); }
 
         // ---- Chat and busy lamp ----
 
@@ -734,11 +722,7 @@ namespace Stubs
 
         public bool ChatAddContact(string AccountName, string UserName, bool Presence)
         {
-            Account account = FindAccount(AccountName);
-            if (account == null)
-                return false;
-            account.ChatContacts[UserName ?? ""] = Presence;
-            return true;
+            return ChangeAccount(AccountName, account => account.ChatContacts[UserName ?? ""] = Presence);
         }
 
         public bool ChatRemoveContact(string AccountName, string UserName)
@@ -777,11 +761,7 @@ namespace Stubs
 
         public bool BusyLampAddContact(string AccountName, string UserName)
         {
-            Account account = FindAccount(AccountName);
-            if (account == null)
-                return false;
-            account.BusyLampContacts[UserName ?? ""] = 0;
-            return true;
+            return ChangeAccount(AccountName, account => account.BusyLampContacts[UserName ?? ""] = 0);
         }
 
         public bool BusyLampRemoveContact(string AccountName, string UserName)
@@ -812,7 +792,7 @@ namespace Stubs
 
         public bool VideoCodecBitRate(int CodecNo, int Quality)
         {
-            return Codec(videoCodecs, VideoCodecs, CodecNo, videoCodecs.Contains(CodecNo)) && Set("VideoCodecBitRate " + CodecNo, Quality);
+            return KnownCodec(VideoCodecs, CodecNo) && Set("VideoCodecBitRate " + CodecNo, Quality);
         }
     }
 }
