@@ -1,7 +1,8 @@
 // Stand-in for the native SIP engine, the Windows COM server behind VelveRoSIPClass, which these
 // machines can't have. Plain: no SIP, RTP, audio or video, and the far end of every call is the
 // stand-in itself. What a call sets, the matching read returns; a call naming an account, line,
-// call id or contact that isn't there, or any call before Initialize, fails and sets the error.
+// call id or contact that isn't there, a dial or accept on a busy line, or any call before
+// Initialize, fails and sets the error.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -29,6 +30,7 @@ namespace Stubs
         public const int ErrorUnknownCodec = 9;
         public const int ErrorUnknownHeader = 10;
         public const int ErrorFileRefused = 11;
+        public const int ErrorLineBusy = 12;
 
         private const int AudioCodecs = 8;
         private const int VideoCodecs = 4;
@@ -255,6 +257,8 @@ namespace Stubs
             Line line = FindLine(LineNo);
             if (line == null)
                 return false;
+            if (line.CallId != null)
+                return Fail(ErrorLineBusy, "Line " + LineNo + " is busy", AccountName);
             string callId = NewCallId();
             Raise(sink => sink.OnDialCallStarted(AccountName, LineNo, callId, DialNo, CallerName));
             Connect(line, AccountName, callId);
@@ -387,7 +391,7 @@ namespace Stubs
         public void RemoveAccountSIP(string AccountName)
         {
             if (FindAccount(AccountName) != null)
-                accounts.Remove(AccountName);
+                accounts.Remove(AccountName ?? "");
         }
 
         public bool RegisterAccountSIP(string AccountName, int Expire)
@@ -473,6 +477,8 @@ namespace Stubs
             string accountName;
             if (line == null)
                 return false;
+            if (line.CallId != null)
+                return Fail(ErrorLineBusy, "Line " + LineNo + " is busy");
             if (!ringing.TryGetValue(CallId ?? "", out accountName))
                 return Fail(ErrorUnknownCallId, "Unknown call " + CallId);
             ringing.Remove(CallId);
@@ -727,7 +733,7 @@ namespace Stubs
 
         public bool ChatRemoveContact(string AccountName, string UserName)
         {
-            return ChatFindContact(AccountName, UserName) && accounts[AccountName].ChatContacts.Remove(UserName);
+            return ChatFindContact(AccountName, UserName) && accounts[AccountName ?? ""].ChatContacts.Remove(UserName ?? "");
         }
 
         public bool ChatSendMessageTyping(string AccountName, string UserName, long UserValue)
@@ -750,7 +756,7 @@ namespace Stubs
 
         public int BusyLampGetContactStatus(string AccountName, string UserName)
         {
-            return BusyLampFindContact(AccountName, UserName) ? accounts[AccountName].BusyLampContacts[UserName] : 0;
+            return BusyLampFindContact(AccountName, UserName) ? accounts[AccountName ?? ""].BusyLampContacts[UserName ?? ""] : 0;
         }
 
         public bool BusyLampFindContact(string AccountName, string UserName)
@@ -766,7 +772,7 @@ namespace Stubs
 
         public bool BusyLampRemoveContact(string AccountName, string UserName)
         {
-            return BusyLampFindContact(AccountName, UserName) && accounts[AccountName].BusyLampContacts.Remove(UserName);
+            return BusyLampFindContact(AccountName, UserName) && accounts[AccountName ?? ""].BusyLampContacts.Remove(UserName ?? "");
         }
 
         public bool BusyLampSubscribeContactAll(string AccountName)

@@ -41,6 +41,8 @@ public class EngineJobTests : EngineTest
 
         Assert.Equal(VelveRoSIPEngine.ErrorUnknownAccount, Sip.GetZalvinorErrorCode());
         Assert.Contains("alice", Sip.GetZalvinorErrorMsg());
+        Assert.True(Sip.AddAccountSIP(null, 0, "127.0.0.1", 5060, "", "", "", "", "", "127.0.0.1", 5060));
+        Sip.RemoveAccountSIP(null);
         Assert.Equal(new[]
         {
             "OnTryingToRegister alice", "OnSuccessToRegister alice",
@@ -64,6 +66,8 @@ public class EngineJobTests : EngineTest
         Start();
 
         Assert.True(Sip.DialCall("alice", 1, "Alice", "alice", "bob", 0, 0));
+        Assert.False(Sip.DialCall("alice", 1, "Alice", "alice", "carol", 0, 0));
+        Assert.Equal(VelveRoSIPEngine.ErrorLineBusy, Sip.GetZalvinorErrorCode());
         Assert.True(Sip.IsLineConnected(1));
         Assert.Equal(dialed, Sip.GetCallId(1));
         Assert.True(Sip.HoldLine(1));
@@ -80,6 +84,8 @@ public class EngineJobTests : EngineTest
         Assert.True(Sip.AcceptCall(2, incoming, 0, 0));
         Assert.Equal(incoming, Sip.GetCallId(2));
         string rejected = Engine.RingIn("alice", "erin", "Erin");
+        Assert.False(Sip.AcceptCall(2, rejected, 0, 0));
+        Assert.Equal(incoming, Sip.GetCallId(2));
         Assert.True(Sip.RejectCall(rejected));
         Assert.False(Sip.AcceptCall(1, rejected, 0, 0));
         Assert.Equal(VelveRoSIPEngine.ErrorUnknownCallId, Sip.GetZalvinorErrorCode());
@@ -196,6 +202,12 @@ public class EngineJobTests : EngineTest
         Assert.True(Sip.BusyLampRemoveContact("alice", "dave"));
         Assert.False(Sip.BusyLampFindContact("alice", "dave"));
         Assert.True(Sip.BusyLampSubscribeContactAll("alice"));
+
+        Assert.True(Sip.ChatAddContact("alice", null, true));
+        Assert.True(Sip.ChatRemoveContact("alice", null));
+        Assert.True(Sip.BusyLampAddContact("alice", null));
+        Assert.Equal(0, Sip.BusyLampGetContactStatus("alice", null));
+        Assert.True(Sip.BusyLampRemoveContact("alice", null));
 
         Assert.Equal(new[]
         {
