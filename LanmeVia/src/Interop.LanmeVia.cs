@@ -5,7 +5,7 @@ namespace LanmeVia
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("03789BB9-2B04-4DF8-ACFA-B7C927390F17")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IVelveRoSIP
     {
         
@@ -568,7 +568,7 @@ namespace LanmeVia
     [global::System.Runtime.InteropServices.GuidAttribute("67706B59-F6F9-4E9E-934F-63041AB3FD2B")]
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _IVelveRoSIPEvents
     {
         

@@ -14,8 +14,8 @@ namespace LanmeVia
     /// </summary>
     [ComImport()]
     [Guid("347C7480-2E31-41D5-B735-A557F00859F2")]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces(typeof(LanmeVia._IVelveRoSIPEvents))]
     public class VelveRoSIPClass : IVelveRoSIP, VelveRoSIP, _IVelveRoSIPEvents_Event
     {
