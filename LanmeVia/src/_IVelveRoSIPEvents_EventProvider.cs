@@ -6,7 +6,7 @@ namespace LanmeVia {
     
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    internal sealed partial class _IVelveRoSIPEvents_EventProvider : _IVelveRoSIPEvents_Event, IDisposable {
+    internal sealed class _IVelveRoSIPEvents_EventProvider : _IVelveRoSIPEvents_Event, IDisposable {
 
         /// <summary>
         /// Set once by the constructor and never released in this class. Init queries it each time
@@ -32,31 +32,14 @@ namespace LanmeVia {
         /// </summary>
         private void Init() {
             IConnectionPoint pCP = null;
-            // Guid(byte[]) requires exactly 16 bytes. These bytes name the outgoing event
-            // interface whose connection point the container is asked for. Changing any byte makes
-            // the lookup ask for a different interface.
-            Guid g = new System.Guid(new byte[] {
-                        89, 
-                        107, 
-                        112, 
-                        103, 
-                        249, 
-                        246, 
-                        158, 
-                        78, 
-                        147, 
-                        79, 
-                        99, 
-                        4, 
-                        26, 
-                        179, 
-                        253, 
-                        43});
+            // The IID of the outgoing event interface whose connection point the container is
+            // asked for.
+            Guid g = typeof(_IVelveRoSIPEvents).GUID;
             // A failing HRESULT from FindConnectionPoint surfaces as an exception.
             // m_ConnectionPoint then stays null and the sink list is not created, so the next add
             // tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The list is only rebuilt here. Remove nulls it only after removing the last sink, so
             // nothing that is still advised is ever dropped by this reset.
             m_aEventSinkHelpers = new ArrayList();
