@@ -18,24 +18,21 @@ namespace AxLorreTor
 			// reaching COM.
 			if( ocx == null )
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisplayFrameRGB", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.DisplayFrameRGB(frameData, frameDataSize, frameWidth, frameHeight);
-			return returnValue;
+			return ocx.DisplayFrameRGB(frameData, frameDataSize, frameWidth, frameHeight);
 		}
 
 		public virtual bool DisplayOpen()
 		{
 			if( ocx == null )
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisplayOpen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.DisplayOpen();
-			return returnValue;
+			return ocx.DisplayOpen();
 		}
 
 		public virtual bool DisplayClose()
 		{
 			if( ocx == null )
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisplayClose", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = ocx.DisplayClose();
-			return returnValue;
+			return ocx.DisplayClose();
 		}
 
 		private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
