@@ -193,19 +193,19 @@ namespace LanmeVia
             }
         }
 
-        public void OnConnectingToRegister(string a)
+        public void OnConnectingToRegister(string AccountName)
         {
             if (m_OnConnectingToRegisterDelegate != null)
             {
-                m_OnConnectingToRegisterDelegate(a);
+                m_OnConnectingToRegisterDelegate(AccountName);
             }
         }
 
-        public void OnTryingToRegister(string a)
+        public void OnTryingToRegister(string AccountName)
         {
             if (m_OnTryingToRegisterDelegate != null)
             {
-                m_OnTryingToRegisterDelegate(a);
+                m_OnTryingToRegisterDelegate(AccountName);
             }
         }
 
@@ -213,75 +213,75 @@ namespace LanmeVia
         /// In the three-argument failure events, the int between the two strings goes to the
         /// handler untouched. No code value is checked or mapped here.
         /// </summary>
-        public void OnFailToRegister(string a, int b, string c)
+        public void OnFailToRegister(string AccountName, int ErrorCode, string ErrorMsg)
         {
             if (m_OnFailToRegisterDelegate != null)
             {
-                m_OnFailToRegisterDelegate(a, b, c);
+                m_OnFailToRegisterDelegate(AccountName, ErrorCode, ErrorMsg);
             }
         }
 
-        public void OnSuccessToRegister(string a)
+        public void OnSuccessToRegister(string AccountName)
         {
             if (m_OnSuccessToRegisterDelegate != null)
             {
-                m_OnSuccessToRegisterDelegate(a);
+                m_OnSuccessToRegisterDelegate(AccountName);
             }
         }
 
-        public void OnConnectingToReRegister(string a)
+        public void OnConnectingToReRegister(string AccountName)
         {
             if (m_OnConnectingToReRegisterDelegate != null)
             {
-                m_OnConnectingToReRegisterDelegate(a);
+                m_OnConnectingToReRegisterDelegate(AccountName);
             }
         }
 
-        public void OnTryingToReRegister(string a)
+        public void OnTryingToReRegister(string AccountName)
         {
             if (m_OnTryingToReRegisterDelegate != null)
             {
-                m_OnTryingToReRegisterDelegate(a);
+                m_OnTryingToReRegisterDelegate(AccountName);
             }
         }
 
-        public void OnFailToReRegister(string a, int b, string c)
+        public void OnFailToReRegister(string AccountName, int ErrorCode, string ErrorMsg)
         {
             if (m_OnFailToReRegisterDelegate != null)
             {
-                m_OnFailToReRegisterDelegate(a, b, c);
+                m_OnFailToReRegisterDelegate(AccountName, ErrorCode, ErrorMsg);
             }
         }
 
-        public void OnSuccessToReRegister(string a)
+        public void OnSuccessToReRegister(string AccountName)
         {
             if (m_OnSuccessToReRegisterDelegate != null)
             {
-                m_OnSuccessToReRegisterDelegate(a);
+                m_OnSuccessToReRegisterDelegate(AccountName);
             }
         }
 
-        public void OnTryingToUnRegister(string a)
+        public void OnTryingToUnRegister(string AccountName)
         {
             if (m_OnTryingToUnRegisterDelegate != null)
             {
-                m_OnTryingToUnRegisterDelegate(a);
+                m_OnTryingToUnRegisterDelegate(AccountName);
             }
         }
 
-        public void OnFailToUnRegister(string a)
+        public void OnFailToUnRegister(string AccountName)
         {
             if (m_OnFailToUnRegisterDelegate != null)
             {
-                m_OnFailToUnRegisterDelegate(a);
+                m_OnFailToUnRegisterDelegate(AccountName);
             }
         }
 
-        public void OnSuccessToUnRegister(string a)
+        public void OnSuccessToUnRegister(string AccountName)
         {
             if (m_OnSuccessToUnRegisterDelegate != null)
             {
-                m_OnSuccessToUnRegisterDelegate(a);
+                m_OnSuccessToUnRegisterDelegate(AccountName);
             }
         }
 
@@ -290,43 +290,43 @@ namespace LanmeVia
         /// them. This method passes them through in that same order, and reordering them here would
         /// silently misroute values to the handler.
         /// </summary>
-        public void OnDialCallStarted(string a, int b, string c, string d, string e)
+        public void OnDialCallStarted(string AccountName, int LineNo, string CallId, string UserName, string DisplayName)
         {
             if (m_OnDialCallStartedDelegate != null)
             {
-                m_OnDialCallStartedDelegate(a, b, c, d, e);
+                m_OnDialCallStartedDelegate(AccountName, LineNo, CallId, UserName, DisplayName);
             }
         }
 
-        public void OnDialingCall(string a, int b, int c, string d)
+        public void OnDialingCall(string AccountName, int LineNo, int StatusCode, string StatusMsg)
         {
             if (m_OnDialingCallDelegate != null)
             {
-                m_OnDialingCallDelegate(a, b, c, d);
+                m_OnDialingCallDelegate(AccountName, LineNo, StatusCode, StatusMsg);
             }
         }
 
-        public void OnDialCallFailed(string a, int b, int c, string d, string e)
+        public void OnDialCallFailed(string AccountName, int LineNo, int ErrorCode, string ErrorMsg, string CallId)
         {
             if (m_OnDialCallFailedDelegate != null)
             {
-                m_OnDialCallFailedDelegate(a, b, c, d, e);
+                m_OnDialCallFailedDelegate(AccountName, LineNo, ErrorCode, ErrorMsg, CallId);
             }
         }
 
-        public void OnConnectedCall(string a, int b, string c, int d)
+        public void OnConnectedCall(string AccountName, int LineNo, string CallId, int CodecNo)
         {
             if (m_OnConnectedCallDelegate != null)
             {
-                m_OnConnectedCallDelegate(a, b, c, d);
+                m_OnConnectedCallDelegate(AccountName, LineNo, CallId, CodecNo);
             }
         }
 
-        public void OnHungupCall(string a, int b)
+        public void OnHungupCall(string AccountName, int LineNo)
         {
             if (m_OnHungupCallDelegate != null)
             {
-                m_OnHungupCallDelegate(a, b);
+                m_OnHungupCallDelegate(AccountName, LineNo);
             }
         }
 
@@ -334,75 +334,75 @@ namespace LanmeVia
         /// Seven strings pass straight through. Any of them may be null or empty as the component
         /// sends them, and no check is made here.
         /// </summary>
-        public void OnIncomingCallStarted(string a, string b, string c, string d, string e, string f, string g)
+        public void OnIncomingCallStarted(string AccountName, string CallId, string DisplayName, string UserName, string DomainRealm, string ToUserName, string UserAgentName)
         {
             if (m_OnIncomingCallStartedDelegate != null)
             {
-                m_OnIncomingCallStartedDelegate(a, b, c, d, e, f, g);
+                m_OnIncomingCallStartedDelegate(AccountName, CallId, DisplayName, UserName, DomainRealm, ToUserName, UserAgentName);
             }
         }
 
-        public void OnIncomingCallEnded(string a, string b, int c)
+        public void OnIncomingCallEnded(string AccountName, string CallId, int StatusCode)
         {
             if (m_OnIncomingCallEndedDelegate != null)
             {
-                m_OnIncomingCallEndedDelegate(a, b, c);
+                m_OnIncomingCallEndedDelegate(AccountName, CallId, StatusCode);
             }
         }
 
-        public void OnRingToneStarted(string a, string b)
+        public void OnRingToneStarted(string AccountName, string CallId)
         {
             if (m_OnRingToneStartedDelegate != null)
             {
-                m_OnRingToneStartedDelegate(a, b);
+                m_OnRingToneStartedDelegate(AccountName, CallId);
             }
         }
 
-        public void OnRingToneEnded(string a, string b)
+        public void OnRingToneEnded(string AccountName, string CallId)
         {
             if (m_OnRingToneEndedDelegate != null)
             {
-                m_OnRingToneEndedDelegate(a, b);
+                m_OnRingToneEndedDelegate(AccountName, CallId);
             }
         }
 
-        public void OnTransferCallAccepted(string a, int b)
+        public void OnTransferCallAccepted(string AccountName, int LineNo)
         {
             if (m_OnTransferCallAcceptedDelegate != null)
             {
-                m_OnTransferCallAcceptedDelegate(a, b);
+                m_OnTransferCallAcceptedDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnTransferCallFailed(string a, int b, int c, string d)
+        public void OnTransferCallFailed(string AccountName, int LineNo, int ErrorCode, string ErrorMsg)
         {
             if (m_OnTransferCallFailedDelegate != null)
             {
-                m_OnTransferCallFailedDelegate(a, b, c, d);
+                m_OnTransferCallFailedDelegate(AccountName, LineNo, ErrorCode, ErrorMsg);
             }
         }
 
-        public void OnPlayWaveDone(string a, int b)
+        public void OnPlayWaveDone(string AccountName, int LineNo)
         {
             if (m_OnPlayWaveDoneDelegate != null)
             {
-                m_OnPlayWaveDoneDelegate(a, b);
+                m_OnPlayWaveDoneDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnDigitDTMF(string a, int b, string c)
+        public void OnDigitDTMF(string AccountName, int LineNo, string Digit)
         {
             if (m_OnDigitDTMFDelegate != null)
             {
-                m_OnDigitDTMFDelegate(a, b, c);
+                m_OnDigitDTMFDelegate(AccountName, LineNo, Digit);
             }
         }
 
-        public void OnMsgNOTIFY(string a, string b)
+        public void OnMsgNOTIFY(string AccountName, string MsgNOTIFY)
         {
             if (m_OnMsgNOTIFYDelegate != null)
             {
-                m_OnMsgNOTIFYDelegate(a, b);
+                m_OnMsgNOTIFYDelegate(AccountName, MsgNOTIFY);
             }
         }
 
@@ -410,91 +410,91 @@ namespace LanmeVia
         /// The bool and the four ints are forwarded exactly as the component supplies them. No
         /// range check or adding up is done here.
         /// </summary>
-        public void OnVoiceMailMsg(string a, bool b, int c, int d, int e, int f, string g)
+        public void OnVoiceMailMsg(string AccountName, bool MsgWaiting, int NewMsgCount, int OldMsgCount, int NewUrgentMsgCount, int OldUrgentMsgCount, string MsgAccount)
         {
             if (m_OnVoiceMailMsgDelegate != null)
             {
-                m_OnVoiceMailMsgDelegate(a, b, c, d, e, f, g);
+                m_OnVoiceMailMsgDelegate(AccountName, MsgWaiting, NewMsgCount, OldMsgCount, NewUrgentMsgCount, OldUrgentMsgCount, MsgAccount);
             }
         }
 
-        public void OnIncomingDiagnostic(string a, string b, string c, int d)
+        public void OnIncomingDiagnostic(string AccountName, string MsgSIP, string FromIP, int FromPort)
         {
             if (m_OnIncomingDiagnosticDelegate != null)
             {
-                m_OnIncomingDiagnosticDelegate(a, b, c, d);
+                m_OnIncomingDiagnosticDelegate(AccountName, MsgSIP, FromIP, FromPort);
             }
         }
 
-        public void OnOutgoingDiagnostic(string a, string b, string c, int d)
+        public void OnOutgoingDiagnostic(string AccountName, string MsgSIP, string ToIP, int ToPort)
         {
             if (m_OnOutgoingDiagnosticDelegate != null)
             {
-                m_OnOutgoingDiagnosticDelegate(a, b, c, d);
+                m_OnOutgoingDiagnosticDelegate(AccountName, MsgSIP, ToIP, ToPort);
             }
         }
 
-        public void OnAudioSessionLost(string a, int b)
+        public void OnAudioSessionLost(string AccountName, int LineNo)
         {
             if (m_OnAudioSessionLostDelegate != null)
             {
-                m_OnAudioSessionLostDelegate(a, b);
+                m_OnAudioSessionLostDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnSuccessToHold(string a, int b)
+        public void OnSuccessToHold(string AccountName, int LineNo)
         {
             if (m_OnSuccessToHoldDelegate != null)
             {
-                m_OnSuccessToHoldDelegate(a, b);
+                m_OnSuccessToHoldDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnTryingToHold(string a, int b)
+        public void OnTryingToHold(string AccountName, int LineNo)
         {
             if (m_OnTryingToHoldDelegate != null)
             {
-                m_OnTryingToHoldDelegate(a, b);
+                m_OnTryingToHoldDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnFailToHold(string a, int b)
+        public void OnFailToHold(string AccountName, int LineNo)
         {
             if (m_OnFailToHoldDelegate != null)
             {
-                m_OnFailToHoldDelegate(a, b);
+                m_OnFailToHoldDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnSuccessToUnHold(string a, int b)
+        public void OnSuccessToUnHold(string AccountName, int LineNo)
         {
             if (m_OnSuccessToUnHoldDelegate != null)
             {
-                m_OnSuccessToUnHoldDelegate(a, b);
+                m_OnSuccessToUnHoldDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnTryingToUnHold(string a, int b)
+        public void OnTryingToUnHold(string AccountName, int LineNo)
         {
             if (m_OnTryingToUnHoldDelegate != null)
             {
-                m_OnTryingToUnHoldDelegate(a, b);
+                m_OnTryingToUnHoldDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnFailToUnHold(string a, int b)
+        public void OnFailToUnHold(string AccountName, int LineNo)
         {
             if (m_OnFailToUnHoldDelegate != null)
             {
-                m_OnFailToUnHoldDelegate(a, b);
+                m_OnFailToUnHoldDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnChatContactStatus(string a, string b, int c)
+        public void OnChatContactStatus(string AccountName, string UserName, int StatusId)
         {
             if (m_OnChatContactStatusDelegate != null)
             {
-                m_OnChatContactStatusDelegate(a, b, c);
+                m_OnChatContactStatusDelegate(AccountName, UserName, StatusId);
             }
         }
 
@@ -502,83 +502,83 @@ namespace LanmeVia
         /// The trailing long has the same position in the chat-send success and failure events. A
         /// handler that matches a result to its request sees that value unchanged.
         /// </summary>
-        public void OnChatSendMsgTextSuccess(string a, string b, string c, long d)
+        public void OnChatSendMsgTextSuccess(string AccountName, string UserName, string MsgText, long UserValue)
         {
             if (m_OnChatSendMsgTextSuccessDelegate != null)
             {
-                m_OnChatSendMsgTextSuccessDelegate(a, b, c, d);
+                m_OnChatSendMsgTextSuccessDelegate(AccountName, UserName, MsgText, UserValue);
             }
         }
 
-        public void OnChatSendMsgTextFailed(string a, string b, int c, string d, string e, long f)
+        public void OnChatSendMsgTextFailed(string AccountName, string UserName, int ErrorCode, string ErrorMsg, string MsgText, long UserValue)
         {
             if (m_OnChatSendMsgTextFailedDelegate != null)
             {
-                m_OnChatSendMsgTextFailedDelegate(a, b, c, d, e, f);
+                m_OnChatSendMsgTextFailedDelegate(AccountName, UserName, ErrorCode, ErrorMsg, MsgText, UserValue);
             }
         }
 
-        public void OnChatSendMsgTypingSuccess(string a, string b, long c)
+        public void OnChatSendMsgTypingSuccess(string AccountName, string UserName, long UserValue)
         {
             if (m_OnChatSendMsgTypingSuccessDelegate != null)
             {
-                m_OnChatSendMsgTypingSuccessDelegate(a, b, c);
+                m_OnChatSendMsgTypingSuccessDelegate(AccountName, UserName, UserValue);
             }
         }
 
-        public void OnChatSendMsgTypingFailed(string a, string b, int c, string d, long e)
+        public void OnChatSendMsgTypingFailed(string AccountName, string UserName, int ErrorCode, string ErrorMsg, long UserValue)
         {
             if (m_OnChatSendMsgTypingFailedDelegate != null)
             {
-                m_OnChatSendMsgTypingFailedDelegate(a, b, c, d, e);
+                m_OnChatSendMsgTypingFailedDelegate(AccountName, UserName, ErrorCode, ErrorMsg, UserValue);
             }
         }
 
-        public void OnChatRecvMsgText(string a, string b, string c, bool d)
+        public void OnChatRecvMsgText(string AccountName, string UserName, string MsgText, bool MsgTypeHtml)
         {
             if (m_OnChatRecvMsgTextDelegate != null)
             {
-                m_OnChatRecvMsgTextDelegate(a, b, c, d);
+                m_OnChatRecvMsgTextDelegate(AccountName, UserName, MsgText, MsgTypeHtml);
             }
         }
 
-        public void OnChatRecvMsgTypingStart(string a, string b)
+        public void OnChatRecvMsgTypingStart(string AccountName, string UserName)
         {
             if (m_OnChatRecvMsgTypingStartDelegate != null)
             {
-                m_OnChatRecvMsgTypingStartDelegate(a, b);
+                m_OnChatRecvMsgTypingStartDelegate(AccountName, UserName);
             }
         }
 
-        public void OnChatRecvMsgTypingStop(string a, string b)
+        public void OnChatRecvMsgTypingStop(string AccountName, string UserName)
         {
             if (m_OnChatRecvMsgTypingStopDelegate != null)
             {
-                m_OnChatRecvMsgTypingStopDelegate(a, b);
+                m_OnChatRecvMsgTypingStopDelegate(AccountName, UserName);
             }
         }
 
-        public void OnDetectedAMD(string a, int b, bool c)
+        public void OnDetectedAMD(string AccountName, int LineNo, bool Human)
         {
             if (m_OnDetectedAMDDelegate != null)
             {
-                m_OnDetectedAMDDelegate(a, b, c);
+                m_OnDetectedAMDDelegate(AccountName, LineNo, Human);
             }
         }
 
-        public void OnHoldCall(string a, int b)
+        public void OnHoldCall(string AccountName, int LineNo)
         {
             if (m_OnHoldCallDelegate != null)
             {
-                m_OnHoldCallDelegate(a, b);
+                m_OnHoldCallDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnUnHoldCall(string a, int b)
+        public void OnUnHoldCall(string AccountName, int LineNo)
         {
             if (m_OnUnHoldCallDelegate != null)
             {
-                m_OnUnHoldCallDelegate(a, b);
+                m_OnUnHoldCallDelegate(AccountName, LineNo);
             }
         }
 
@@ -587,11 +587,11 @@ namespace LanmeVia
         /// component, this sink neither copies nor frees it, so a handler must finish with the data
         /// before returning. The int arguments are not checked against one another.
         /// </summary>
-        public void OnVideoDeviceFrameRGB(int a, long b, int c, int d, int e)
+        public void OnVideoDeviceFrameRGB(int DeviceId, long FrameRGB, int FrameSize, int FrameWidth, int FrameHeight)
         {
             if (m_OnVideoDeviceFrameRGBDelegate != null)
             {
-                m_OnVideoDeviceFrameRGBDelegate(a, b, c, d, e);
+                m_OnVideoDeviceFrameRGBDelegate(DeviceId, FrameRGB, FrameSize, FrameWidth, FrameHeight);
             }
         }
 
@@ -600,27 +600,27 @@ namespace LanmeVia
         /// leading string and int added. Per-frame events like this one run often, so a handler
         /// that does slow work delays the component's delivery thread.
         /// </summary>
-        public void OnVideoRemoteFrameRGB(string a, int b, long c, int d, int e, int f)
+        public void OnVideoRemoteFrameRGB(string AccountName, int LineNo, long FrameRGB, int FrameSize, int FrameWidth, int FrameHeight)
         {
             if (m_OnVideoRemoteFrameRGBDelegate != null)
             {
-                m_OnVideoRemoteFrameRGBDelegate(a, b, c, d, e, f);
+                m_OnVideoRemoteFrameRGBDelegate(AccountName, LineNo, FrameRGB, FrameSize, FrameWidth, FrameHeight);
             }
         }
 
-        public void OnVideoRemoteStarted(string a, int b)
+        public void OnVideoRemoteStarted(string AccountName, int LineNo)
         {
             if (m_OnVideoRemoteStartedDelegate != null)
             {
-                m_OnVideoRemoteStartedDelegate(a, b);
+                m_OnVideoRemoteStartedDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnVideoRemoteEnded(string a, int b)
+        public void OnVideoRemoteEnded(string AccountName, int LineNo)
         {
             if (m_OnVideoRemoteEndedDelegate != null)
             {
-                m_OnVideoRemoteEndedDelegate(a, b);
+                m_OnVideoRemoteEndedDelegate(AccountName, LineNo);
             }
         }
 
@@ -629,11 +629,11 @@ namespace LanmeVia
         /// unsigned type all the way to the handler, so a cast to a signed type in the handler can
         /// overflow large values.
         /// </summary>
-        public void OnAddCallHistory(string a, bool b, string c, string d, string e, ulong f, ulong g, ulong h, ulong i, int j)
+        public void OnAddCallHistory(string AccountName, bool Outbound, string CallId, string UserName, string DisplayName, ulong TimeStart, ulong TimeConnect, ulong TimeEnd, ulong Duration, int LineNo)
         {
             if (m_OnAddCallHistoryDelegate != null)
             {
-                m_OnAddCallHistoryDelegate(a, b, c, d, e, f, g, h, i, j);
+                m_OnAddCallHistoryDelegate(AccountName, Outbound, CallId, UserName, DisplayName, TimeStart, TimeConnect, TimeEnd, Duration, LineNo);
             }
         }
 
@@ -641,11 +641,11 @@ namespace LanmeVia
         /// This event takes only a bool, with no account or call argument, so a handler cannot tell
         /// from this call alone which session it concerns.
         /// </summary>
-        public void OnNetworkReachability(bool a)
+        public void OnNetworkReachability(bool Available)
         {
             if (m_OnNetworkReachabilityDelegate != null)
             {
-                m_OnNetworkReachabilityDelegate(a);
+                m_OnNetworkReachabilityDelegate(Available);
             }
         }
 
@@ -653,19 +653,19 @@ namespace LanmeVia
         /// Level events such as the mic and speaker ones can arrive often. The int goes through
         /// unscaled and unclamped, and a handler that updates UI has to marshal to its own thread.
         /// </summary>
-        public void OnAudioDeviceMicVU(int a)
+        public void OnAudioDeviceMicVU(int LevelVU)
         {
             if (m_OnAudioDeviceMicVUDelegate != null)
             {
-                m_OnAudioDeviceMicVUDelegate(a);
+                m_OnAudioDeviceMicVUDelegate(LevelVU);
             }
         }
 
-        public void OnAudioDeviceSpkVU(int a)
+        public void OnAudioDeviceSpkVU(int LevelVU)
         {
             if (m_OnAudioDeviceSpkVUDelegate != null)
             {
-                m_OnAudioDeviceSpkVUDelegate(a);
+                m_OnAudioDeviceSpkVUDelegate(LevelVU);
             }
         }
 
@@ -673,35 +673,35 @@ namespace LanmeVia
         /// Error events from the component go through the same null-checked pass-through as the
         /// others. If no handler is attached, the error is discarded without a trace.
         /// </summary>
-        public void OnZalvinorErrorMsg(string a, string b, int c)
+        public void OnZalvinorErrorMsg(string AccountName, string ErrorMsg, int ErrorCode)
         {
             if (m_OnZalvinorErrorMsgDelegate != null)
             {
-                m_OnZalvinorErrorMsgDelegate(a, b, c);
+                m_OnZalvinorErrorMsgDelegate(AccountName, ErrorMsg, ErrorCode);
             }
         }
 
-        public void OnBusyLampSubscribeSuccess(string a, string b)
+        public void OnBusyLampSubscribeSuccess(string AccountName, string UserName)
         {
             if (m_OnBusyLampSubscribeSuccessDelegate != null)
             {
-                m_OnBusyLampSubscribeSuccessDelegate(a, b);
+                m_OnBusyLampSubscribeSuccessDelegate(AccountName, UserName);
             }
         }
 
-        public void OnBusyLampSubscribeFailed(string a, string b, int c, string d)
+        public void OnBusyLampSubscribeFailed(string AccountName, string UserName, int ErrorCode, string ErrorMsg)
         {
             if (m_OnBusyLampSubscribeFailedDelegate != null)
             {
-                m_OnBusyLampSubscribeFailedDelegate(a, b, c, d);
+                m_OnBusyLampSubscribeFailedDelegate(AccountName, UserName, ErrorCode, ErrorMsg);
             }
         }
 
-        public void OnBusyLampContactStatus(string a, string b, int c)
+        public void OnBusyLampContactStatus(string AccountName, string UserName, int StatusId)
         {
             if (m_OnBusyLampContactStatusDelegate != null)
             {
-                m_OnBusyLampContactStatusDelegate(a, b, c);
+                m_OnBusyLampContactStatusDelegate(AccountName, UserName, StatusId);
             }
         }
 
@@ -709,51 +709,51 @@ namespace LanmeVia
         /// The recorded-audio event is forwarded like the frame events. The long and the ints reach
         /// the handler as supplied, with no length or size check made here.
         /// </summary>
-        public void OnAudioRecordedPCM(string a, int b, long c, int d, int e)
+        public void OnAudioRecordedPCM(string AccountName, int LineNo, long DataPCM, int SizePCM, int TypePCM)
         {
             if (m_OnAudioRecordedPCMDelegate != null)
             {
-                m_OnAudioRecordedPCMDelegate(a, b, c, d, e);
+                m_OnAudioRecordedPCMDelegate(AccountName, LineNo, DataPCM, SizePCM, TypePCM);
             }
         }
 
-        public void OnChatSubscribeSuccess(string a, string b)
+        public void OnChatSubscribeSuccess(string AccountName, string UserName)
         {
             if (m_OnChatSubscribeSuccessDelegate != null)
             {
-                m_OnChatSubscribeSuccessDelegate(a, b);
+                m_OnChatSubscribeSuccessDelegate(AccountName, UserName);
             }
         }
 
-        public void OnChatSubscribeFailed(string a, string b, int c, string d)
+        public void OnChatSubscribeFailed(string AccountName, string UserName, int ErrorCode, string ErrorMsg)
         {
             if (m_OnChatSubscribeFailedDelegate != null)
             {
-                m_OnChatSubscribeFailedDelegate(a, b, c, d);
+                m_OnChatSubscribeFailedDelegate(AccountName, UserName, ErrorCode, ErrorMsg);
             }
         }
 
-        public void OnSuccessToRefresh(string a, int b)
+        public void OnSuccessToRefresh(string AccountName, int LineNo)
         {
             if (m_OnSuccessToRefreshDelegate != null)
             {
-                m_OnSuccessToRefreshDelegate(a, b);
+                m_OnSuccessToRefreshDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnTryingToRefresh(string a, int b)
+        public void OnTryingToRefresh(string AccountName, int LineNo)
         {
             if (m_OnTryingToRefreshDelegate != null)
             {
-                m_OnTryingToRefreshDelegate(a, b);
+                m_OnTryingToRefreshDelegate(AccountName, LineNo);
             }
         }
 
-        public void OnFailToRefresh(string a, int b)
+        public void OnFailToRefresh(string AccountName, int LineNo)
         {
             if (m_OnFailToRefreshDelegate != null)
             {
-                m_OnFailToRefreshDelegate(a, b);
+                m_OnFailToRefreshDelegate(AccountName, LineNo);
             }
         }
     }
