@@ -24,7 +24,7 @@ namespace Stubs
         private const int S_OK = 0;
         private const int E_NOINTERFACE = unchecked((int)0x80004002);
         private const int E_NOTIMPL = unchecked((int)0x80004001);
-        private const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
+        internal const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
         private static readonly Guid IID_IUnknown = new Guid("00000000-0000-0000-C000-000000000046");
 
         private readonly IConnectionPointContainer container;

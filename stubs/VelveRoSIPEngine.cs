@@ -115,7 +115,7 @@ namespace Stubs
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
             if (riid != typeof(_IVelveRoSIPEvents).GUID)
-                throw new COMException("No connection point for " + riid, unchecked((int)0x80040200));
+                throw new COMException("No connection point for " + riid, EngineConnectionPoint.CONNECT_E_NOCONNECTION);
             ppCP = connectionPoint.GetWrapper();
         }
 
