@@ -34,11 +34,11 @@ namespace LanmeVia {
             IConnectionPoint pCP = null;
             // The IID of the outgoing event interface whose connection point the container is
             // asked for.
-            Guid g = typeof(_IVelveRoSIPEvents).GUID;
+            Guid iid = typeof(_IVelveRoSIPEvents).GUID;
             // A failing HRESULT from FindConnectionPoint surfaces as an exception.
             // m_ConnectionPoint then stays null and the sink list is not created, so the next add
             // tries Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
             m_ConnectionPoint = pCP;
             // The list is only rebuilt here. Remove nulls it only after removing the last sink, so
             // nothing that is still advised is ever dropped by this reset.
